@@ -48,7 +48,7 @@ namespace TestSharpICTCLASAnalyzer
 
             #region  分词测试
 
-            Analyzer analyzer = new SharpICTCLASAnalyzer(@"D:\My dotnet Source\SharpICTCLASAnalyzer\TestSharpICTCLASAnalyzer\bin\Debug\data\");
+            Analyzer analyzer = new SharpICTCLASAnalyzer(AppDomain.CurrentDomain.BaseDirectory + "data/");
 
             System.Diagnostics.Stopwatch watch = new System.Diagnostics.Stopwatch();
 
