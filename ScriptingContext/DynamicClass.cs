@@ -13,9 +13,6 @@ namespace ScriptingContext
 		//判断是否是人才招聘信息网页（判断网页标题）
 		public bool is_job_web_title(string inn)
 		{
-			// The search-page index stored here is never read; each is_*_web_title method computes
-			// it the same way and does not use it.
-			int target = inn.IndexOf("搜索"); //业务搜索页面
 			// Forum titles are rejected only for jobs.
 			if (inn.IndexOf("论坛") != -1)
 			{ //业务帖子论坛
@@ -35,7 +32,6 @@ namespace ScriptingContext
 		//判断是否是商品打折网页（判断网页标题）
 		public bool is_dz_web_title(string inn)
 		{
-			int target = inn.IndexOf("搜索");
 			// Download titles are rejected before the keyword test, so a title with both a
 			// download word and a site keyword is never classified.
 			if (inn.IndexOf("下载") != -1)
@@ -52,7 +48,6 @@ namespace ScriptingContext
 		//判断是否是二手房信息网页（判断网页标题）
 		public bool is_ff_web_title(string inn)
 		{
-			int target = inn.IndexOf("搜索");
 			if (inn.IndexOf("下载") != -1)
 			{
 				return false;
@@ -67,7 +62,6 @@ namespace ScriptingContext
 		//判断是否是商机信息网页（判断网页标题）
 		public bool is_shangji_web_title(string inn)
 		{
-			int target = inn.IndexOf("搜索");
 			if (inn.IndexOf("下载") != -1)
 			{
 				return false;
@@ -83,7 +77,6 @@ namespace ScriptingContext
 		//判断是否是交友网页（判断网页标题）
 		public bool is_jiaoyou_web_title(string inn)
 		{
-			int target = inn.IndexOf("搜索");
 			if (inn.IndexOf("下载") != -1)
 			{
 				return false;
